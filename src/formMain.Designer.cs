@@ -2,6 +2,11 @@ namespace ProcMonitor
 {
     public class formMain : global::System.Windows.Forms.Form
     {
+        public formMain()
+        {
+            this.InitializeComponent();
+        }
+
         private void buttonExit_Click(object sender, global::System.EventArgs e)
         {
             base.Dispose();
