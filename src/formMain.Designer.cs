@@ -556,7 +556,7 @@ namespace ProcMonitor
             this.textBoxPriority.TabIndex = 67;
             this.textBoxHandles.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.textBoxHandles.ForeColor = global::System.Drawing.Color.Red;
-            this.textBoxHandles.Location = new global::System.Drawing.Point(148, 140);
+            this.textBoxHandles.Location = new global::System.Drawing.Point(148, 114);
             this.textBoxHandles.Name = "Pasta";
             this.textBoxHandles.ReadOnly = true;
             this.textBoxHandles.Size = new global::System.Drawing.Size(55, 23);
@@ -591,7 +591,7 @@ namespace ProcMonitor
             this.textBoxPath.TabIndex = 62;
             this.textBoxThreads.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.textBoxThreads.ForeColor = global::System.Drawing.Color.Red;
-            this.textBoxThreads.Location = new global::System.Drawing.Point(148, 114);
+            this.textBoxThreads.Location = new global::System.Drawing.Point(148, 140);
             this.textBoxThreads.Name = "Space Dust";
             this.textBoxThreads.ReadOnly = true;
             this.textBoxThreads.Size = new global::System.Drawing.Size(55, 23);
