@@ -160,7 +160,7 @@ namespace ProcMonitor
             foreach (global::System.Windows.Forms.ListViewItem listViewItem in this.listViewModules.Items)
             {
                 stringBuilder.Append("Module Name: " + listViewItem.Text);
-                stringBuilder.Append("	Description: " + listViewItem.SubItems[3].Text);
+                stringBuilder.Append("	Description: " + listViewItem.SubItems[4].Text);
                 stringBuilder.Append(global::System.Environment.NewLine);
             }
             if (!global::System.IO.Directory.Exists(global::System.Windows.Forms.Application.StartupPath + "\\Process Reports"))
