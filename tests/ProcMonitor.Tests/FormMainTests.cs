@@ -72,6 +72,12 @@ namespace ProcMonitor.Tests
             return seen;
         }
 
+        // A click on the process list, answering the error box that it may show.
+        private static string[] ClickProcessList(formMain form)
+        {
+            return Answer(() => Raise(form.listViewProcess, "OnClick", EventArgs.Empty), DialogResult.OK);
+        }
+
         // The window manager changes a window's state in its own time.
         private static void WaitForWindowState(formMain form, FormWindowState state)
         {
@@ -178,7 +184,7 @@ namespace ProcMonitor.Tests
             formMain form = ShowForm();
             ToolStripMenuItem save = Get<ToolStripMenuItem>(form, "saveToFileToolStripMenuItem");
             FillDetails(form);
-            Assert.Null(Answer(() => Raise(form.listViewProcess, "OnClick", EventArgs.Empty), DialogResult.OK));
+            Assert.Null(ClickProcessList(form));
             Assert.Equal("filled", Get<TextBox>(form, "textBoxProcessName").Text);
             Assert.False(save.Enabled);
 
@@ -186,7 +192,7 @@ namespace ProcMonitor.Tests
             try
             {
                 SelectRow(form, started[0].ProcessName);
-                string[] box = Answer(() => Raise(form.listViewProcess, "OnClick", EventArgs.Empty), DialogResult.OK);
+                string[] box = ClickProcessList(form);
                 Assert.True(save.Enabled);
                 // Mono gives an ELF file no FileDescription, so the handler's error branch runs.
                 Assert.Equal("Error", box[0]);
@@ -246,7 +252,7 @@ namespace ProcMonitor.Tests
             string name = UniqueName();
             string file = Path.Combine(folder, name + "- Process Report.txt");
             SelectRow(form, "no such process");
-            Answer(() => Raise(form.listViewProcess, "OnClick", EventArgs.Empty), DialogResult.OK);
+            ClickProcessList(form);
             ToolStripMenuItem save = Get<ToolStripMenuItem>(form, "saveToFileToolStripMenuItem");
             Get<TextBox>(form, "textBoxProcessName").Text = name;
             form.listViewModules.Items.Add(new ListViewItem(new[] { "one.dll", "/lib/one.dll", "Maker", "1.0", "First module" }));
