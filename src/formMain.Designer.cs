@@ -41,18 +41,18 @@ namespace ProcMonitor
                 this.saveToFileToolStripMenuItem.Enabled = true;
                 try
                 {
-                    string @string = this.listViewProcess.SelectedItems[0].Text;
-                    global::System.Diagnostics.Process[] processesByName = global::System.Diagnostics.Process.GetProcessesByName(@string);
+                    string @string = this.listViewProcess.SelectedItems[0].SubItems[1].Text;
+                    global::System.Diagnostics.Process[] processesByName = new global::System.Diagnostics.Process[] { global::System.Diagnostics.Process.GetProcessById(global::System.Int32.Parse(@string)) };
                     global::System.Diagnostics.ProcessModuleCollection modules = processesByName[0].Modules;
                     this.textBoxProcessName.Text = processesByName[0].MainModule.ModuleName.ToString();
                     this.textBoxProcessId.Text = checked(processesByName[0].Id).ToString();
                     this.textBoxThreads.Text = checked(processesByName[0].Threads.Count).ToString();
                     this.textBoxPriority.Text = processesByName[0].PriorityClass.ToString();
-                    this.textBoxDescription.Text = processesByName[0].MainModule.FileVersionInfo.FileDescription.ToString();
+                    this.textBoxDescription.Text = processesByName[0].MainModule.FileVersionInfo.FileDescription;
                     this.textBoxWorkingSet.Text = checked(processesByName[0].WorkingSet64 / 1024L).ToString();
                     this.textBoxHandles.Text = checked(processesByName[0].HandleCount).ToString();
                     this.textBoxPath.Text = processesByName[0].MainModule.FileName.ToString();
-                    this.textBoxFileVersion.Text = processesByName[0].MainModule.FileVersionInfo.FileVersion.ToString();
+                    this.textBoxFileVersion.Text = processesByName[0].MainModule.FileVersionInfo.FileVersion;
                     this.listViewModules.Items.Clear();
                     foreach (global::System.Diagnostics.ProcessModule processModule in modules)
                     {
@@ -60,8 +60,8 @@ namespace ProcMonitor
                         this.item1.ImageIndex = 1;
                         this.item1.SubItems.Add(processModule.FileName);
                         this.item1.SubItems.Add(processModule.FileVersionInfo.CompanyName);
-                        this.item1.SubItems.Add(processModule.FileVersionInfo.FileVersion.ToString());
-                        this.item1.SubItems.Add(processModule.FileVersionInfo.FileDescription.ToString());
+                        this.item1.SubItems.Add(processModule.FileVersionInfo.FileVersion);
+                        this.item1.SubItems.Add(processModule.FileVersionInfo.FileDescription);
                         this.listViewModules.Items.AddRange(new global::System.Windows.Forms.ListViewItem[]
                         {
                             this.item1
@@ -126,16 +126,24 @@ namespace ProcMonitor
             {
                 this.proc = global::System.Diagnostics.Process.GetProcesses();
             }
+            int sessionId = global::System.Diagnostics.Process.GetCurrentProcess().SessionId;
             foreach (global::System.Diagnostics.Process process in this.proc)
             {
                 process.Refresh();
-                if (process.BasePriority < 13 && process.SessionId == 1)
+                if (process.BasePriority < 13 && process.SessionId == sessionId)
                 {
                     this.item1 = new global::System.Windows.Forms.ListViewItem(process.ProcessName);
                     this.item1.ImageIndex = 2;
                     this.item1.SubItems.Add(process.Id.ToString());
                     this.item1.SubItems.Add(checked(process.WorkingSet64 / 1024L).ToString());
-                    this.item1.SubItems.Add(process.MainModule.FileVersionInfo.FileDescription.ToString());
+                    try
+                    {
+                        this.item1.SubItems.Add(process.MainModule.FileVersionInfo.FileDescription);
+                    }
+                    catch (global::System.SystemException)
+                    {
+                        this.item1.SubItems.Add(global::System.String.Empty);
+                    }
                     this.listViewProcess.Items.AddRange(new global::System.Windows.Forms.ListViewItem[]
                     {
                         this.item1
@@ -242,10 +250,10 @@ namespace ProcMonitor
                 return;
             }
             string @string = this.listViewProcess.SelectedItems[0].Text;
-            global::System.Diagnostics.Process[] processesByName = global::System.Diagnostics.Process.GetProcessesByName(@string);
-            _ = processesByName[0].Modules;
             try
             {
+                global::System.Diagnostics.Process[] processesByName = global::System.Diagnostics.Process.GetProcessesByName(@string);
+                _ = processesByName[0].Modules;
                 global::System.Diagnostics.Process[] processes = global::System.Diagnostics.Process.GetProcesses();
                 foreach (global::System.Diagnostics.Process process in processes)
                 {

@@ -144,21 +144,26 @@ namespace ProcMonitor.Tests
             Assert.NotNull(Get<PictureBox>(form, "pictureBoxLogo").Image);
             Assert.NotNull(form.Icon);
             Assert.NotNull(Get<NotifyIcon>(form, "notifyIconTray").Icon);
-            Assert.True(Get<Timer>(form, "timerTitleBlack").Enabled);
+            // The blink has started: Load lists every process, so either timer's turn may have come by now.
+            Assert.True(Get<Timer>(form, "timerTitleBlack").Enabled || Get<Timer>(form, "timerTitleRed").Enabled);
             form.Dispose();
         }
 
         [Fact]
-        public void ProcessListShowsSessionOneProcessesUnderPriorityThirteen()
+        public void ProcessListShowsTheOwnSessionsProcessesUnderPriorityThirteen()
         {
             formMain form = ShowForm();
-            Process[] given = { Process.GetCurrentProcess(), Process.GetProcessById(1) };
+            Process own = Process.GetCurrentProcess();
+            Process[] given = { own, Process.GetProcessById(1) };
             form.listViewProcess.Items.Add("stale row");
             form.proc = given;
             form.EnumerateProcess();
-            // Mono reports session 0 for every process here, so this expects none; on Windows, those of session 1.
-            string[] expected = given.Where(p => p.SessionId == 1 && p.BasePriority < 13).Select(p => p.Id.ToString()).ToArray();
-            Assert.Equal(expected, form.listViewProcess.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray());
+            string[] expected = given.Where(p => p.SessionId == own.SessionId && p.BasePriority < 13).Select(p => p.Id.ToString()).ToArray();
+            ListViewItem[] rows = form.listViewProcess.Items.Cast<ListViewItem>().ToArray();
+            Assert.Contains(own.Id.ToString(), expected);
+            Assert.Equal(expected, rows.Select(i => i.SubItems[1].Text).ToArray());
+            // Mono gives an ELF file no FileDescription: the row shows an empty description.
+            Assert.All(rows, i => Assert.Equal(string.Empty, i.SubItems[3].Text));
             Assert.Null(form.proc);
             form.Dispose();
         }
@@ -188,13 +193,27 @@ namespace ProcMonitor.Tests
             Assert.Equal("filled", Get<TextBox>(form, "textBoxProcessName").Text);
             Assert.False(save.Enabled);
 
-            Process[] started = StartNamed(UniqueName(), 1);
+            // Two processes of one name: the clicked row's own PID picks the process.
+            string name = UniqueName();
+            Process[] started = StartNamed(name, 2);
             try
             {
-                SelectRow(form, started[0].ProcessName);
-                string[] box = ClickProcessList(form);
+                Get<Button>(form, "buttonRefresh").PerformClick();
+                Process chosen = started.First(p => p.Id != Process.GetProcessesByName(name)[0].Id);
+                form.listViewProcess.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == chosen.Id.ToString()).Selected = true;
+                Assert.Null(ClickProcessList(form));
                 Assert.True(save.Enabled);
-                // Mono gives an ELF file no FileDescription, so the handler's error branch runs.
+                Assert.Equal(name, Get<TextBox>(form, "textBoxProcessName").Text);
+                Assert.Equal(chosen.Id.ToString(), Get<TextBox>(form, "textBoxProcessId").Text);
+                // Mono gives an ELF file no description: the box shows it empty.
+                Assert.Equal(string.Empty, Get<TextBox>(form, "textBoxDescription").Text);
+                Assert.Equal(form.listViewModules.Items.Count.ToString(), Get<TextBox>(form, "textBoxModuleCount").Text);
+                Assert.Contains(form.listViewModules.Items.Cast<ListViewItem>(), i => i.Text == name);
+
+                // The same row once its process has exited.
+                chosen.Kill();
+                chosen.WaitForExit();
+                string[] box = ClickProcessList(form);
                 Assert.Equal("Error", box[0]);
                 Assert.StartsWith("The following exception was raised: ", box[1]);
                 AssertDetailsEmpty(form);
@@ -230,6 +249,10 @@ namespace ProcMonitor.Tests
                 form.listViewProcess.Items.Add(spared[0].ProcessName);
                 kill.PerformClick();
                 Assert.False(spared[0].WaitForExit(500));
+
+                // A row whose process has exited: nothing is left to kill, and nothing throws.
+                SelectRow(form, UniqueName());
+                kill.PerformClick();
 
                 SelectRow(form, doomed[0].ProcessName);
                 kill.PerformClick();
