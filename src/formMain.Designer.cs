@@ -41,18 +41,18 @@ namespace ProcMonitor
                 this.saveToFileToolStripMenuItem.Enabled = true;
                 try
                 {
-                    string @string = this.listViewProcess.SelectedItems[0].SubItems[1].Text;
-                    global::System.Diagnostics.Process[] processesByName = new global::System.Diagnostics.Process[] { global::System.Diagnostics.Process.GetProcessById(global::System.Int32.Parse(@string)) };
-                    global::System.Diagnostics.ProcessModuleCollection modules = processesByName[0].Modules;
-                    this.textBoxProcessName.Text = processesByName[0].MainModule.ModuleName.ToString();
-                    this.textBoxProcessId.Text = checked(processesByName[0].Id).ToString();
-                    this.textBoxThreads.Text = checked(processesByName[0].Threads.Count).ToString();
-                    this.textBoxPriority.Text = processesByName[0].PriorityClass.ToString();
-                    this.textBoxDescription.Text = processesByName[0].MainModule.FileVersionInfo.FileDescription;
-                    this.textBoxWorkingSet.Text = checked(processesByName[0].WorkingSet64 / 1024L).ToString();
-                    this.textBoxHandles.Text = checked(processesByName[0].HandleCount).ToString();
-                    this.textBoxPath.Text = processesByName[0].MainModule.FileName.ToString();
-                    this.textBoxFileVersion.Text = processesByName[0].MainModule.FileVersionInfo.FileVersion;
+                    string processId = this.listViewProcess.SelectedItems[0].SubItems[1].Text;
+                    global::System.Diagnostics.Process process = global::System.Diagnostics.Process.GetProcessById(global::System.Int32.Parse(processId));
+                    global::System.Diagnostics.ProcessModuleCollection modules = process.Modules;
+                    this.textBoxProcessName.Text = process.MainModule.ModuleName.ToString();
+                    this.textBoxProcessId.Text = checked(process.Id).ToString();
+                    this.textBoxThreads.Text = checked(process.Threads.Count).ToString();
+                    this.textBoxPriority.Text = process.PriorityClass.ToString();
+                    this.textBoxDescription.Text = process.MainModule.FileVersionInfo.FileDescription;
+                    this.textBoxWorkingSet.Text = checked(process.WorkingSet64 / 1024L).ToString();
+                    this.textBoxHandles.Text = checked(process.HandleCount).ToString();
+                    this.textBoxPath.Text = process.MainModule.FileName.ToString();
+                    this.textBoxFileVersion.Text = process.MainModule.FileVersionInfo.FileVersion;
                     this.listViewModules.Items.Clear();
                     foreach (global::System.Diagnostics.ProcessModule processModule in modules)
                     {
@@ -249,10 +249,10 @@ namespace ProcMonitor
             {
                 return;
             }
-            string @string = this.listViewProcess.SelectedItems[0].Text;
+            string processName = this.listViewProcess.SelectedItems[0].Text;
             try
             {
-                global::System.Diagnostics.Process[] processesByName = global::System.Diagnostics.Process.GetProcessesByName(@string);
+                global::System.Diagnostics.Process[] processesByName = global::System.Diagnostics.Process.GetProcessesByName(processName);
                 _ = processesByName[0].Modules;
                 global::System.Diagnostics.Process[] processes = global::System.Diagnostics.Process.GetProcesses();
                 foreach (global::System.Diagnostics.Process process in processes)
@@ -260,11 +260,11 @@ namespace ProcMonitor
                     _ = process.ProcessName;
                     try
                     {
-                        foreach (global::System.Diagnostics.Process process3 in global::System.Diagnostics.Process.GetProcessesByName(@string))
+                        foreach (global::System.Diagnostics.Process namedProcess in global::System.Diagnostics.Process.GetProcessesByName(processName))
                         {
-                            process3.Kill();
-                            process3.Close();
-                            process3.Dispose();
+                            namedProcess.Kill();
+                            namedProcess.Close();
+                            namedProcess.Dispose();
                         }
                     }
                     catch (global::System.Exception)
