@@ -45,12 +45,12 @@ namespace ProcMonitor
                     global::System.Diagnostics.Process process = global::System.Diagnostics.Process.GetProcessById(global::System.Int32.Parse(processId));
                     global::System.Diagnostics.ProcessModuleCollection modules = process.Modules;
                     this.textBoxProcessName.Text = process.MainModule.ModuleName.ToString();
-                    this.textBoxProcessId.Text = checked(process.Id).ToString();
-                    this.textBoxThreads.Text = checked(process.Threads.Count).ToString();
+                    this.textBoxProcessId.Text = process.Id.ToString();
+                    this.textBoxThreads.Text = process.Threads.Count.ToString();
                     this.textBoxPriority.Text = process.PriorityClass.ToString();
                     this.textBoxDescription.Text = process.MainModule.FileVersionInfo.FileDescription;
-                    this.textBoxWorkingSet.Text = checked(process.WorkingSet64 / 1024L).ToString();
-                    this.textBoxHandles.Text = checked(process.HandleCount).ToString();
+                    this.textBoxWorkingSet.Text = (process.WorkingSet64 / 1024L).ToString();
+                    this.textBoxHandles.Text = process.HandleCount.ToString();
                     this.textBoxPath.Text = process.MainModule.FileName.ToString();
                     this.textBoxFileVersion.Text = process.MainModule.FileVersionInfo.FileVersion;
                     this.listViewModules.Items.Clear();
@@ -67,7 +67,7 @@ namespace ProcMonitor
                             this.item1
                         });
                     }
-                    this.textBoxModuleCount.Text = checked(modules.Count).ToString();
+                    this.textBoxModuleCount.Text = modules.Count.ToString();
                 }
                 catch (global::System.SystemException ex)
                 {
@@ -135,7 +135,7 @@ namespace ProcMonitor
                     this.item1 = new global::System.Windows.Forms.ListViewItem(process.ProcessName);
                     this.item1.ImageIndex = 2;
                     this.item1.SubItems.Add(process.Id.ToString());
-                    this.item1.SubItems.Add(checked(process.WorkingSet64 / 1024L).ToString());
+                    this.item1.SubItems.Add((process.WorkingSet64 / 1024L).ToString());
                     try
                     {
                         this.item1.SubItems.Add(process.MainModule.FileVersionInfo.FileDescription);
@@ -176,7 +176,7 @@ namespace ProcMonitor
                 if (global::System.Windows.Forms.MessageBox.Show("\"Process Reports\" folder will be created on the location of this program." + global::System.Environment.NewLine + "Do you want to proceed saving this report?", "Folder creation", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::System.Windows.Forms.MessageBoxIcon.Asterisk) == global::System.Windows.Forms.DialogResult.Yes)
                 {
                     global::System.IO.Directory.CreateDirectory(global::System.Windows.Forms.Application.StartupPath + "\\Process Reports");
-                    global::System.IO.TextWriter textWriter = new global::System.IO.StreamWriter(checked(global::System.Windows.Forms.Application.StartupPath + "\\Process Reports" + "\\" + this.textBoxProcessName.Text) + "- Process Report.txt");
+                    global::System.IO.TextWriter textWriter = new global::System.IO.StreamWriter(global::System.Windows.Forms.Application.StartupPath + "\\Process Reports" + "\\" + this.textBoxProcessName.Text + "- Process Report.txt");
                     textWriter.WriteLine(stringBuilder.ToString());
                     textWriter.Close();
                     global::System.Windows.Forms.MessageBox.Show("Report for " + this.textBoxProcessName.Text + " saved!", "Report", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -187,9 +187,9 @@ namespace ProcMonitor
             {
                 try
                 {
-                    global::System.IO.TextWriter textWriter2 = new global::System.IO.StreamWriter(checked(global::System.Windows.Forms.Application.StartupPath + "\\Process Reports" + "\\" + this.textBoxProcessName.Text) + "- Process Report.txt");
-                    textWriter2.WriteLine(stringBuilder.ToString());
-                    textWriter2.Close();
+                    global::System.IO.TextWriter textWriter = new global::System.IO.StreamWriter(global::System.Windows.Forms.Application.StartupPath + "\\Process Reports" + "\\" + this.textBoxProcessName.Text + "- Process Report.txt");
+                    textWriter.WriteLine(stringBuilder.ToString());
+                    textWriter.Close();
                     global::System.Windows.Forms.MessageBox.Show("Report for " + this.textBoxProcessName.Text + " saved!", "Report", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Asterisk);
                 }
                 catch (global::System.IO.IOException ex)
