@@ -13,7 +13,6 @@ namespace ProcMonitor.Properties {
         private static readonly object SyncRoot;
         private static Dictionary<int, string> Cache;
 
-        // Methods
         static ResourceStringDecoder()
         {
             SyncRoot = new object();
